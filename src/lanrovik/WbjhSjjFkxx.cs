@@ -1,0 +1,14 @@
+using System;
+
+namespace km_admin.Models.Entitys.lanrovik
+{
+    public class WbjhSjjFkxx
+    {
+        public string Uuid { get; set; }
+        public string YctAppNo { get; set; }
+        public string Uniscid { get; set; }
+        public string Zt { get; set; }
+        public DateTime? Ztfssj { get; set; }
+        public DateTime? SjtbSj { get; set; }
+    }
+}
