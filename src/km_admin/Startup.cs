@@ -31,6 +31,7 @@ namespace km_admin
             {
                 //全局异常过滤
                 Options.Filters.Add<GlobalExceptionFilter>();
+                Options.EnableEndpointRouting = false;
             }).SetCompatibilityVersion(CompatibilityVersion.Version_2_2);
 
             //JWT验证身份
@@ -54,7 +55,7 @@ namespace km_admin
             {
                 options.AddPolicy("any", builder =>
                 {
-                    builder.AllowAnyOrigin()
+                    builder.SetIsOriginAllowed(origin => true)
                     .AllowAnyMethod()
                     .AllowAnyHeader()
                     .AllowCredentials();

@@ -62,7 +62,7 @@ namespace km_admin.Models.Entitys.lanrovik
                 // Pomelo's MySQL provider is used with fixed settings, so pointing this path at
                 // another server or database means editing this string. Its sslmode=none turns off
                 // TLS for the connection.
-                optionsBuilder.UseMySql("server=localhost;userid=root;pwd=YOUR_DB_PASSWORD;port=3306;database=lanrovik;sslmode=none;");
+                optionsBuilder.UseMySql("server=localhost;userid=root;pwd=YOUR_DB_PASSWORD;port=3306;database=lanrovik;sslmode=none;", ServerVersion.Parse("10.11-mariadb"));
             }
         }
 

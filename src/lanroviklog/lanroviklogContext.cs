@@ -20,7 +20,7 @@ namespace km_admin.Models.Entitys.lanroviklog
         {
             if (!optionsBuilder.IsConfigured)
             {
-                optionsBuilder.UseMySql("server=127.0.0.1;userid=root;pwd=YOUR_PASSWORD;port=3306;database=lanroviklog;sslmode=none;");
+                optionsBuilder.UseMySql("server=127.0.0.1;userid=root;pwd=YOUR_PASSWORD;port=3306;database=lanroviklog;sslmode=none;", ServerVersion.Parse("10.11-mariadb"));
             }
         }
 

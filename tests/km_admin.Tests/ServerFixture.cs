@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Xunit;
+
+namespace km_admin.Tests
+{
+    /// <summary>
+    /// Starts the program as Program and Startup build it, on a free loopback port, from src/ as the README's
+    /// start command does, and hands out an HttpClient to it.
+    /// </summary>
+    public class ServerFixture : IDisposable
+    {
+        private readonly IWebHost host;
+
+        public HttpClient Client { get; }
+
+        public ServerFixture()
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "src", "km_admin.csproj"))) dir = dir.Parent;
+            Directory.SetCurrentDirectory(Path.Combine(dir.FullName, "src"));
+            host = Program.CreateWebHostBuilder(new[] { "--urls=http://127.0.0.1:0" }).Build();
+            host.Start();
+            var address = host.ServerFeatures.Get<IServerAddressesFeature>().Addresses.First();
+            Client = new HttpClient { BaseAddress = new Uri(address) };
+        }
+
+        public async Task<JsonElement> PostJson(string path, object body, string token = null)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, path)
+            {
+                Content = new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json")
+            };
+            if (token != null) request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+            var response = await Client.SendAsync(request);
+            return JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement;
+        }
+
+        public void Dispose()
+        {
+            Client.Dispose();
+            host.StopAsync().Wait();
+            host.Dispose();
+        }
+    }
+
+    [CollectionDefinition("server")]
+    public class ServerCollection : ICollectionFixture<ServerFixture>
+    {
+    }
+}
