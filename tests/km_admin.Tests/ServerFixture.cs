@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using km_admin.Models.Entitys.lanrovik;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Xunit;
@@ -39,6 +40,34 @@ namespace km_admin.Tests
                 Content = new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json")
             };
             if (token != null) request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+            var response = await Client.SendAsync(request);
+            return JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement;
+        }
+
+        /// <summary>Adds an account with a name of its own to lanrovik's SyUser, as the README's INSERT does.</summary>
+        public SyUser AddUser(Action<SyUser> set = null)
+        {
+            var user = new SyUser { Username = "user" + Guid.NewGuid().ToString("N"), Realname = "Test user", Userpwd = "secret", Ulevel = 1, Urole = 1, Citys = 5301, Valid = 1 };
+            set?.Invoke(user);
+            using (var db = new lanrovikContext())
+            {
+                db.SyUser.Add(user);
+                db.SaveChanges();
+            }
+            return user;
+        }
+
+        public async Task<string> Token()
+        {
+            var user = AddUser();
+            var reply = await PostJson("/api/User/Login", new { username = user.Username, password = user.Userpwd });
+            return reply.GetProperty("data").GetProperty("token").GetString();
+        }
+
+        public async Task<JsonElement> GetJson(string path, string token)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, path);
+            request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
             var response = await Client.SendAsync(request);
             return JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement;
         }
