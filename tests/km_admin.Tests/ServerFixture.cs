@@ -57,9 +57,9 @@ namespace km_admin.Tests
             return user;
         }
 
-        public async Task<string> Token()
+        public async Task<string> Token(SyUser user = null)
         {
-            var user = AddUser();
+            user = user ?? AddUser();
             var reply = await PostJson("/api/User/Login", new { username = user.Username, password = user.Userpwd });
             return reply.GetProperty("data").GetProperty("token").GetString();
         }

@@ -1,7 +1,9 @@
+using System.Linq;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Cors;
 using Microsoft.AspNetCore.Mvc;
 using km_admin.Models.Business;
+using km_admin.Models.Entitys.lanrovik;
 
 namespace km_admin.Controllers
 {
@@ -19,8 +21,17 @@ namespace km_admin.Controllers
         /// 部门列表
         /// </summary>
         [HttpGet("DepartmentList")]
-        public void DepartmentList()
+        public ReturnModels DepartmentList()
         {
+            using (var db = new lanrovikContext())
+            {
+                return new ReturnModels
+                {
+                    code = 20000,
+                    msg = "获取部门列表成功",
+                    data = db.DicLocdepartment.OrderBy(a => a.Code).ToList()
+                };
+            }
         }
     }
 }

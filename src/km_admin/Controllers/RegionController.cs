@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Claims;
 using km_admin.Models.Business;
 using km_admin.Models.Entitys.lanrovik;
 using km_admin.Util;
@@ -74,6 +75,7 @@ namespace km_admin.Controllers
             {
                 db.DicCity.Add(DicCity);
                 db.SaveChanges();
+                LogsUtil.LogRecord("DicCity", int.Parse(User.FindFirst(ClaimTypes.Sid).Value));
                 return new ReturnModels
                 {
                     code = 20000,
@@ -99,6 +101,7 @@ namespace km_admin.Controllers
                 if (d != null) db.Entry(d).CurrentValues.SetValues(DicCity);
                 //更新
                 db.SaveChanges();
+                LogsUtil.LogRecord("DicCity", int.Parse(User.FindFirst(ClaimTypes.Sid).Value));
                 return new ReturnModels
                 {
                     code = 20000,

@@ -22,6 +22,8 @@ namespace km_admin.Util
                 log.TableName = TableName; //表名
                 log.UserId = UserId;  //操作人
                 log.Address = "127.0.0.1";//地址
+                db.Systemlog.Add(log);
+                db.SaveChanges();
             }
         }
     }
