@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -14,11 +16,20 @@ namespace km_admin.Tests
 {
     /// <summary>
     /// Starts the program as Program and Startup build it, on a free loopback port, from src/ as the README's
-    /// start command does, and hands out an HttpClient to it.
+    /// start command does, with its alert mail pointed at a local aiosmtpd server whose output it keeps,
+    /// and hands out an HttpClient to it.
     /// </summary>
     public class ServerFixture : IDisposable
     {
         private readonly IWebHost host;
+        private readonly Process smtp;
+        private readonly StringBuilder smtpOutput = new StringBuilder();
+
+        /// <summary>What the local SMTP server has printed: each mail it got.</summary>
+        public string Mail
+        {
+            get { lock (smtpOutput) return smtpOutput.ToString(); }
+        }
 
         public HttpClient Client { get; }
 
@@ -27,7 +38,21 @@ namespace km_admin.Tests
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "src", "km_admin.csproj"))) dir = dir.Parent;
             Directory.SetCurrentDirectory(Path.Combine(dir.FullName, "src"));
-            host = Program.CreateWebHostBuilder(new[] { "--urls=http://127.0.0.1:0" }).Build();
+            var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var smtpPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var start = new ProcessStartInfo("/usr/bin/python3", $"-m aiosmtpd -n -l 127.0.0.1:{smtpPort}") { RedirectStandardOutput = true };
+            start.Environment["PYTHONUNBUFFERED"] = "1";
+            smtp = Process.Start(start);
+            smtp.OutputDataReceived += (sender, e) => { lock (smtpOutput) smtpOutput.AppendLine(e.Data); };
+            smtp.BeginOutputReadLine();
+            for (var connected = false; !connected; )
+            {
+                try { using (new TcpClient("127.0.0.1", smtpPort)) connected = true; }
+                catch (SocketException) { System.Threading.Thread.Sleep(100); }
+            }
+            host = Program.CreateWebHostBuilder(new[] { "--urls=http://127.0.0.1:0", "--Smtp:Host=127.0.0.1", "--Smtp:Port=" + smtpPort }).Build();
             host.Start();
             var address = host.ServerFeatures.Get<IServerAddressesFeature>().Addresses.First();
             Client = new HttpClient { BaseAddress = new Uri(address) };
@@ -77,6 +102,8 @@ namespace km_admin.Tests
             Client.Dispose();
             host.StopAsync().Wait();
             host.Dispose();
+            smtp.Kill();
+            smtp.Dispose();
         }
     }
 

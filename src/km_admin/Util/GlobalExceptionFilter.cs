@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Mvc.Controllers;
 using Microsoft.AspNetCore.Mvc.Filters;
 using Microsoft.AspNetCore.Mvc.Infrastructure;
 using Microsoft.AspNetCore.Routing;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Options;
 
 namespace km_admin.Util
@@ -21,6 +22,16 @@ namespace km_admin.Util
     /// </summary>
     public class GlobalExceptionFilter : IExceptionFilter
     {
+        private readonly IConfiguration configuration;
+
+        /// <summary>
+        /// 预警邮件服务器取自配置 Smtp:Host 与 Smtp:Port
+        /// </summary>
+        public GlobalExceptionFilter(IConfiguration configuration)
+        {
+            this.configuration = configuration;
+        }
+
         public void OnException(ExceptionContext context)
         {
             if (!context.ExceptionHandled)
@@ -45,7 +56,7 @@ namespace km_admin.Util
                     }
                 }
                 //发送预警邮件
-                SendMailAsync("smtp.mxhichina.com", false, "alert@mail.example", "<SMTP_PASSWORD>", "预警系统", "alert@mail.example", "alert@mail.example", "BUG", "方法类型："+ method +"\n控制器："+ControllerName+"\n方法名：" +fileName+ "\n参数："+param+"\n错误代码："+context.Exception.Message);
+                SendMailAsync(configuration["Smtp:Host"], false, "alert@mail.example", "<SMTP_PASSWORD>", "预警系统", "alert@mail.example", "alert@mail.example", "BUG", "方法类型："+ method +"\n控制器："+ControllerName+"\n方法名：" +fileName+ "\n参数："+param+"\n错误代码："+context.Exception.Message);
 
                 context.Result = new ContentResult
                 {
@@ -72,6 +83,7 @@ namespace km_admin.Util
             var client = new SmtpClient();
             client.DeliveryMethod = SmtpDeliveryMethod.Network;
             client.Host = smtpserver;
+            client.Port = configuration.GetValue("Smtp:Port", 25);
             client.Credentials = new System.Net.NetworkCredential(userName, pwd);
             client.EnableSsl = enableSsl;
             MailAddress from = new MailAddress(fromMail, nickName);
