@@ -46,12 +46,7 @@ namespace km_admin.Tests
                 db.DicCity.Add(city);
                 db.SaveChanges();
             }
-            var request = new HttpRequestMessage(HttpMethod.Post, "/api/Region/CreateCity")
-            {
-                Content = new StringContent("{\"Code\":" + city.Code + ",\"Cname\":\"" + city.Cname + "\",\"Valid\":1}", Encoding.UTF8, "application/json")
-            };
-            request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", await server.Token());
-            var response = await server.Client.SendAsync(request);
+            var response = await server.Send(HttpMethod.Post, "/api/Region/CreateCity", new { city.Code, city.Cname, Valid = 1 }, await server.Token());
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Equal("{code: 50000, msg: \"接口出错\", data: null}", await response.Content.ReadAsStringAsync());
 

@@ -58,16 +58,21 @@ namespace km_admin.Tests
             Client = new HttpClient { BaseAddress = new Uri(address) };
         }
 
-        public async Task<JsonElement> PostJson(string path, object body, string token = null)
+        /// <summary>Sends a request, with a JSON body and a bearer token where they are given.</summary>
+        public Task<HttpResponseMessage> Send(HttpMethod method, string path, object body = null, string token = null)
         {
-            var request = new HttpRequestMessage(HttpMethod.Post, path)
-            {
-                Content = new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json")
-            };
+            var request = new HttpRequestMessage(method, path);
+            if (body != null) request.Content = new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json");
             if (token != null) request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
-            var response = await Client.SendAsync(request);
-            return JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement;
+            return Client.SendAsync(request);
         }
+
+        public Task<JsonElement> PostJson(string path, object body, string token = null) => Json(Send(HttpMethod.Post, path, body, token));
+
+        public Task<JsonElement> GetJson(string path, string token) => Json(Send(HttpMethod.Get, path, null, token));
+
+        private static async Task<JsonElement> Json(Task<HttpResponseMessage> response) =>
+            JsonDocument.Parse(await (await response).Content.ReadAsStringAsync()).RootElement;
 
         /// <summary>Adds an account with a name of its own to lanrovik's SyUser, as the README's INSERT does.</summary>
         public SyUser AddUser(Action<SyUser> set = null)
@@ -87,14 +92,6 @@ namespace km_admin.Tests
             user = user ?? AddUser();
             var reply = await PostJson("/api/User/Login", new { username = user.Username, password = user.Userpwd });
             return reply.GetProperty("data").GetProperty("token").GetString();
-        }
-
-        public async Task<JsonElement> GetJson(string path, string token)
-        {
-            var request = new HttpRequestMessage(HttpMethod.Get, path);
-            request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
-            var response = await Client.SendAsync(request);
-            return JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement;
         }
 
         public void Dispose()
