@@ -30,13 +30,16 @@ namespace km_admin.Tests
         }
 
         [Fact]
-        public async Task FileUploadSavesPlainAndDataUriBase64AndUploadServesThem()
+        public async Task FileUploadBehindTheTokenSavesPlainAndDataUriBase64AndUploadServesThem()
         {
             var bytes = Encoding.UTF8.GetBytes("bytes of an image " + Guid.NewGuid());
             var plain = Convert.ToBase64String(bytes);
+            var anonymous = await server.Send(HttpMethod.Post, "/api/Common/FileUpload", new { Base64Str = plain });
+            Assert.Equal(HttpStatusCode.Unauthorized, anonymous.StatusCode);
+            var token = await server.Token();
             foreach (var base64 in new[] { plain, "data:image/jpeg;base64," + plain })
             {
-                var reply = await server.PostJson("/api/Common/FileUpload", new { Base64Str = base64 });
+                var reply = await server.PostJson("/api/Common/FileUpload", new { Base64Str = base64 }, token);
                 Assert.Equal(0, reply.GetProperty("code").GetInt32());
                 var path = reply.GetProperty("data").GetString();
                 Assert.Matches(@"^/Upload/" + DateTime.Now.ToString("yyyyMMdd") + "/[0-9A-F]{32}\\.jpg$", path);
@@ -47,14 +50,15 @@ namespace km_admin.Tests
         [Fact]
         public async Task FileUploadRefusesEmptyAndNonBase64Strings()
         {
-            var empty = await server.PostJson("/api/Common/FileUpload", new { Base64Str = "" });
+            var token = await server.Token();
+            var empty = await server.PostJson("/api/Common/FileUpload", new { Base64Str = "" }, token);
             Assert.Equal(2001, empty.GetProperty("code").GetInt32());
-            var broken = await server.PostJson("/api/Common/FileUpload", new { Base64Str = "not base64 at all!" });
+            var broken = await server.PostJson("/api/Common/FileUpload", new { Base64Str = "not base64 at all!" }, token);
             Assert.Equal(1001, broken.GetProperty("code").GetInt32());
         }
 
         [Fact]
-        public async Task AnyOriginGetsItselfBackWithCredentialsPreflightIncluded()
+        public async Task AnyOriginMayCallWithTheTokenHeaderButWithoutCredentialsPreflightIncluded()
         {
             const string origin = "http://front.end.localhost";
             var preflight = new HttpRequestMessage(HttpMethod.Options, "/api/Region/CreateCity");
@@ -66,8 +70,9 @@ namespace km_admin.Tests
             foreach (var request in new[] { preflight, get })
             {
                 var response = await server.Client.SendAsync(request);
-                Assert.Equal(origin, response.Headers.GetValues("Access-Control-Allow-Origin").Single());
-                Assert.Equal("true", response.Headers.GetValues("Access-Control-Allow-Credentials").Single());
+                Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Origin").Single());
+                Assert.False(response.Headers.Contains("Access-Control-Allow-Credentials"));
+                if (request == preflight) Assert.Equal("authorization,content-type", response.Headers.GetValues("Access-Control-Allow-Headers").Single());
             }
         }
     }

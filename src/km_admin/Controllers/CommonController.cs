@@ -13,6 +13,7 @@ namespace km_admin.Controllers
     /// </summary>
     [Route("api/[controller]")]
     [ApiController]
+    [Authorize]
     [EnableCors("any")]
     public class CommonController : ControllerBase
     {
@@ -50,7 +51,8 @@ namespace km_admin.Controllers
                 string fileName = Guid.NewGuid().ToString("N").ToUpper();
                 fileName += fileExtension;
                 string destPath = "/Upload";
-                string dicPath = Path.Combine(Directory.GetCurrentDirectory() + "/Upload", System.DateTime.Now.ToString("yyyyMMdd"));
+                string day = System.DateTime.Now.ToString("yyyyMMdd");
+                string dicPath = Path.Combine(Directory.GetCurrentDirectory() + "/Upload", day);
                 if (!Directory.Exists(dicPath))
                 {
                     Directory.CreateDirectory(dicPath);
@@ -65,7 +67,7 @@ namespace km_admin.Controllers
                     bw.Close();
                     fs.Close();
                 }
-                string destFile = Path.Combine(destPath, System.DateTime.Now.ToString("yyyyMMdd"), fileName);
+                string destFile = Path.Combine(destPath, day, fileName);
                 destFile = destFile.Replace("\\", "/");
                 return new ReturnModels() { code = 0, msg = "保存成功", data = destFile };
             }
