@@ -48,7 +48,7 @@ namespace km_admin.Tests
             }
             var response = await server.Send(HttpMethod.Post, "/api/Region/CreateCity", new { city.Code, city.Cname, Valid = 1 }, await server.Token());
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            Assert.Equal("{code: 50000, msg: \"接口出错\", data: null}", await response.Content.ReadAsStringAsync());
+            Assert.Equal("{\"code\": 50000, \"msg\": \"接口出错\", \"data\": null}", await response.Content.ReadAsStringAsync());
 
             const string alert = "方法类型：POST\n控制器：Region\n方法名：CreateCity\n参数：\n错误代码：An error occurred while saving the entity changes.";
             for (var waited = 0; waited < 100 && !MailText().Contains(alert); waited++) await Task.Delay(100);

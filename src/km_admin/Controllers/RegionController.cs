@@ -98,7 +98,8 @@ namespace km_admin.Controllers
                 //获取当前市级记录
                 DicCity d = db.DicCity.FirstOrDefault(a => a.Code == DicCity.Code);
                 //设置到该条记录
-                if (d != null) db.Entry(d).CurrentValues.SetValues(DicCity);
+                if (d == null) return new ReturnModels { code = 20102001, msg = "修改省市字典数据失败，该记录不存在", data = null };
+                db.Entry(d).CurrentValues.SetValues(DicCity);
                 //更新
                 db.SaveChanges();
                 LogsUtil.LogRecord("DicCity", int.Parse(User.FindFirst(ClaimTypes.Sid).Value));

@@ -60,9 +60,9 @@ namespace km_admin.Util
 
                 context.Result = new ContentResult
                 {
-                    Content = "{code: 50000, msg: \"接口出错\", data: null}",
+                    Content = "{\"code\": 50000, \"msg\": \"接口出错\", \"data\": null}",
                     StatusCode = 200,
-                    ContentType = "text/html;charset=utf-8"
+                    ContentType = "application/json;charset=utf-8"
                 };
             }
             context.ExceptionHandled = true;
@@ -95,7 +95,7 @@ namespace km_admin.Util
             mailMessage.IsBodyHtml = true;
             mailMessage.Priority = MailPriority.Normal;
 
-            client.SendMailAsync(mailMessage);
+            client.SendMailAsync(mailMessage).ContinueWith(sent => { mailMessage.Dispose(); client.Dispose(); });
         }
     }
 }
