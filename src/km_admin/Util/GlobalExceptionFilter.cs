@@ -37,7 +37,7 @@ namespace km_admin.Util
             if (!context.ExceptionHandled)
             {
                 string ControllerName = ((ControllerActionDescriptor)context.ActionDescriptor).ControllerName;
-                string fileName = ((ControllerActionDescriptor)context.ActionDescriptor).ActionName;
+                string actionName = ((ControllerActionDescriptor)context.ActionDescriptor).ActionName;
                 string method = context.HttpContext.Request.Method.ToUpper();
                 string param = "";
 
@@ -56,7 +56,7 @@ namespace km_admin.Util
                     }
                 }
                 //发送预警邮件
-                SendMailAsync(configuration["Smtp:Host"], false, "alert@mail.example", "<SMTP_PASSWORD>", "预警系统", "alert@mail.example", "alert@mail.example", "BUG", "方法类型："+ method +"\n控制器："+ControllerName+"\n方法名：" +fileName+ "\n参数："+param+"\n错误代码："+context.Exception.Message);
+                SendMailAsync(configuration["Smtp:Host"], false, "alert@mail.example", "<SMTP_PASSWORD>", "预警系统", "alert@mail.example", "alert@mail.example", "BUG", "方法类型："+ method +"\n控制器："+ControllerName+"\n方法名：" +actionName+ "\n参数："+param+"\n错误代码："+context.Exception.Message);
 
                 context.Result = new ContentResult
                 {
